@@ -1,0 +1,19 @@
+using UnityEngine;
+
+public class Shop : MonoBehaviour
+{
+    public GameObject panel;
+    public GameObject particle;
+    public void OnClick()
+    {
+      // Opening and closing both spawn the same effect.
+      panel.gameObject.SetActive(true);
+      Instantiate(particle);
+    }
+    public void NotOnClick()
+    {
+           panel.gameObject.SetActive(false);
+     Instantiate(particle);
+    }
+
+}
