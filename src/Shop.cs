@@ -7,12 +7,12 @@ public class Shop : MonoBehaviour
     public void OnClick()
     {
       // Opening and closing both spawn the same effect.
-      panel.gameObject.SetActive(true);
+      panel.SetActive(true);
       Instantiate(particle);
     }
     public void NotOnClick()
     {
-           panel.gameObject.SetActive(false);
+           panel.SetActive(false);
      Instantiate(particle);
     }
 
